@@ -1,6 +1,8 @@
 #!/bin/bash
-# Builds everything and runs every test.
+# Starts the services the tests need, builds everything and runs every test.
 set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+./services.sh
+dotnet build examples/LiveIngest/LiveIngest.csproj -nologo -v q
 dotnet test tests/Tests.csproj

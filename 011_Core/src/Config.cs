@@ -1,4 +1,5 @@
 using Core.Model;
+using Core.ServerConfig.CacheServer;
 using System;
 using System.Collections.Generic;
 using Core.Utils;
