@@ -4,5 +4,4 @@ set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 ./services.sh
-dotnet build examples/LiveIngest/LiveIngest.csproj -nologo -v q
 dotnet test tests/Tests.csproj

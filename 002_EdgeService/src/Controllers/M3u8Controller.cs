@@ -9,6 +9,7 @@ namespace EdgeService.Controllers
     {
         [ActionName("live")]
         [HttpGet]
+        [M3u8OutputCache(Duration = 6, VaryByParam = "*")]
         public void Live(string id, int? bitrate, long? start, long? end, int? delay, string debug)
         {
             string text = "";
@@ -63,6 +64,7 @@ namespace EdgeService.Controllers
 
         [ActionName("vod")]
         [HttpGet]
+        [M3u8OutputCache(Duration = 6, VaryByParam = "*")]
         public void Vod(string id, int? bitrate, string debug)
         {
             string text = "";

@@ -56,7 +56,7 @@ namespace EdgeService.Controllers
 
             if (!String.IsNullOrEmpty(channelId))
             {
-                RemoveCache(cacheKey + channelId);
+                RemoveCaches(cacheKey + channelId + "_");
             }
             else
             {
@@ -78,7 +78,7 @@ namespace EdgeService.Controllers
             string cacheKey = "live_history_";
             if (!String.IsNullOrEmpty(channelId))
             {
-                cacheKey += channelId;
+                cacheKey += Request.Url.Host + "_" + channelId + "_";
             }
 
             RemoveCaches(cacheKey);
@@ -102,13 +102,13 @@ namespace EdgeService.Controllers
                 {
                     programId = programId.ToLower();
 
-                    string cacheKey = "vod_index_" + programId;
-                    RemoveCache(cacheKey);
-
-                    cacheKey = "vod_details_" + programId;
+                    string domain = Request.Url.Host;
+                    string cacheKey = "vod_index_" + domain.Replace(":", "@") + "_" + programId + "_";
                     RemoveCaches(cacheKey);
 
-                    string domain = Core.Config.M3u8VodDomain;
+                    cacheKey = "vod_details_" + domain.Replace(":", "@") + "_" + programId + "_";
+                    RemoveCaches(cacheKey);
+
                     if (String.IsNullOrEmpty(domain))
                         domain = "default";
                     string vodFolder = Path.Combine(Core.Config.M3u8Path, "vod", domain.Replace(":", "@"), programId.Substring(0, 2), programId.Substring(2, 2));

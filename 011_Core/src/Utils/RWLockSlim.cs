@@ -53,8 +53,8 @@ namespace Core.Utils
         }
 
         /// <summary>
-        /// Under the write lock, returns the cached file if present, otherwise runs writeFunc, so
-        /// only one caller builds it.
+        /// Under the write lock, returns the cached file if present, otherwise runs writeFunc and
+        /// stores its result there, so only one caller builds it.
         /// </summary>
         public string WriteOrRead(Func<string> writeFunc, string path, int timeOut = 8000)
         {
@@ -72,6 +72,12 @@ namespace Core.Utils
                 else
                 {
                     str = writeFunc();
+                    // Error strings start with "|" and are not kept.
+                    if (!str.StartsWith("|"))
+                    {
+                        Directory.CreateDirectory(Path.GetDirectoryName(path));
+                        File.WriteAllText(path, str);
+                    }
                 }
             }
             catch (Exception ex)

@@ -1,0 +1,1 @@
+<%@ Application Inherits="EdgeService.MvcApplication" Language="C#" %>
