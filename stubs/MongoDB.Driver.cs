@@ -59,7 +59,6 @@ namespace MongoDB.Driver
 
     public class MongoCollection<TDefaultDocument> where TDefaultDocument : BsonDocument
     {
-        static readonly object _sync = new object();
         readonly string _file;
 
         internal MongoCollection(string file)
@@ -152,35 +151,37 @@ namespace MongoDB.Driver
         }
 
         /// <summary>
-        /// Threads of this process take a lock, and processes a record lock on the collection's
-        /// lock file.
+        /// The collection's lock file is opened unshared, which keeps out the threads and
+        /// application domains of this process, and then record-locked, which keeps out other
+        /// processes.
         /// </summary>
         void Locked(Action action)
         {
-            lock (_sync)
+            using (var lockFile = Retry(() => new FileStream(_file + ".lock", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None)))
             {
-                using (var lockFile = new FileStream(_file + ".lock", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))
+                Retry(() => { lockFile.Lock(0, 1); return lockFile; });
+                try
                 {
-                    while (true)
-                    {
-                        try
-                        {
-                            lockFile.Lock(0, 1);
-                            break;
-                        }
-                        catch (IOException)
-                        {
-                            Thread.Sleep(10);
-                        }
-                    }
-                    try
-                    {
-                        action();
-                    }
-                    finally
-                    {
-                        lockFile.Unlock(0, 1);
-                    }
+                    action();
+                }
+                finally
+                {
+                    lockFile.Unlock(0, 1);
+                }
+            }
+        }
+
+        static T Retry<T>(Func<T> attempt)
+        {
+            while (true)
+            {
+                try
+                {
+                    return attempt();
+                }
+                catch (IOException)
+                {
+                    Thread.Sleep(10);
                 }
             }
         }
