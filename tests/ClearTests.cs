@@ -53,26 +53,70 @@ namespace Tests
             File.SetLastWriteTime(Path.Combine(root, "live/old.txt"), DateTime.Now.AddDays(-3));
             File.SetLastWriteTime(Path.Combine(root, "archive/2013.ts"), new DateTime(2013, 3, 2));
 
-            var ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p 2122 -w -u tests -P tests -d " + root)
+            using (Ftp(2122, "tests", root))
+            {
+                FileClear.ClearFiles();
+            }
+
+            var left = Directory.GetFileSystemEntries(root, "*", SearchOption.AllDirectories)
+                .Select(p => p.Substring(root.Length + 1)).OrderBy(p => p).ToArray();
+            Assert.Equal(new[] { today, "archive", "live", "live/new.ts", "live/old.txt" }.OrderBy(p => p).ToArray(), left);
+        }
+
+        /// <summary>
+        /// The site's settings (Web.config): expired after 4 days, FTP on port 2121 as backend.
+        /// </summary>
+        [Fact]
+        public void TheExampleClearsTheSitesExpiredSegmentsAndFiles()
+        {
+            var lives = MongoDB.Driver.MongoDatabase.Create("mongodb://127.0.0.1:27017/edge").GetCollection("lives");
+            var channel = Notifications.NewChannel();
+            var old = Helper.TimeToTick(DateTime.UtcNow.AddDays(-5));
+            lives.Insert(new BsonDocument { { "channelId", channel }, { "createdatetick", old } });
+            var root = Path.Combine(Path.GetTempPath(), "ftp-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            File.WriteAllText(Path.Combine(root, "old.ts"), "");
+            File.SetLastWriteTime(Path.Combine(root, "old.ts"), DateTime.Now.AddDays(-5));
+
+            using (Ftp(2121, "backend", root))
+            {
+                LiveSiteTests.RunExample("clear");
+            }
+
+            Assert.Null(lives.FindOne(MongoDB.Driver.Builders.Query.EQ("channelId", channel)));
+            Assert.Empty(Directory.GetFiles(root));
+        }
+
+        /// <summary>
+        /// Debian's pyftpdlib serving a folder on a loopback port, stopped on Dispose.
+        /// </summary>
+        static IDisposable Ftp(int port, string user, string root)
+        {
+            var ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -u " + user + " -P " + user + " -d " + root)
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,
             });
             ftp.ErrorDataReceived += (s, e) => { };
             ftp.BeginErrorReadLine();
-            try
+            WaitForPort(port);
+            return new Stopper(ftp);
+        }
+
+        class Stopper : IDisposable
+        {
+            readonly Process _process;
+
+            public Stopper(Process process)
             {
-                WaitForPort(2122);
-                FileClear.ClearFiles();
-            }
-            finally
-            {
-                ftp.Kill();
+                _process = process;
             }
 
-            var left = Directory.GetFileSystemEntries(root, "*", SearchOption.AllDirectories)
-                .Select(p => p.Substring(root.Length + 1)).OrderBy(p => p).ToArray();
-            Assert.Equal(new[] { today, "archive", "live", "live/new.ts", "live/old.txt" }.OrderBy(p => p).ToArray(), left);
+            public void Dispose()
+            {
+                _process.Kill();
+                _process.WaitForExit();
+            }
         }
 
         static void WaitForPort(int port)

@@ -25,7 +25,12 @@ namespace Tests
                 File.WriteAllText(file, xml);
                 return file;
             });
-            var example = Process.Start(new ProcessStartInfo("mono", "bin/LiveIngest.exe " + string.Join(" ", files))
+            RunExample(string.Join(" ", files));
+        }
+
+        public static void RunExample(string arguments)
+        {
+            var example = Process.Start(new ProcessStartInfo("mono", "bin/LiveIngest.exe " + arguments)
             {
                 WorkingDirectory = SiteFixture.Root,
                 UseShellExecute = false,
