@@ -115,11 +115,13 @@ namespace MongoDB.Driver
         public void EnsureIndex(params string[] keyNames)
         {
             var index = new BsonArray(keyNames);
-            Change(store =>
+            Locked(() =>
             {
+                var store = Load();
                 if (!store["indexes"].AsBsonArray.Contains(index))
                 {
                     store["indexes"].AsBsonArray.Add(index);
+                    Save(store);
                 }
             });
         }
@@ -137,8 +139,13 @@ namespace MongoDB.Driver
             {
                 var store = Load();
                 change(store);
-                File.WriteAllBytes(_file, store.ToBson());
+                Save(store);
             });
+        }
+
+        void Save(BsonDocument store)
+        {
+            File.WriteAllBytes(_file, store.ToBson());
         }
 
         BsonDocument Load()
