@@ -37,6 +37,12 @@ namespace Tests
             HttpContext.Current = new HttpContext(new SimpleWorkerRequest("", "", TextWriter.Null));
             return Core.CacheService.CacheFactory.GetLiveCache().PutLiveCache(Notifications.Parse(xml));
         }
+
+        public string VodDetails(string programId, int bitrate)
+        {
+            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("", "", TextWriter.Null));
+            return EdgeServiceLib.M3u8ServiceVod.BuildM3u8Details(programId, bitrate);
+        }
     }
 
     /// <summary>

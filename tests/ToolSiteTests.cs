@@ -59,8 +59,7 @@ namespace Tests
             Assert.DoesNotContain("1500", SiteFixture.Get("/vod/" + programId + ".m3u8?n=2"));
             Assert.Contains("/1.ts", SiteFixture.Get("/vod/" + programId + ".m3u8?bitrate=800&n=2"));
 
-            // Response.End inside the action's try: Mono lets the catch write the abort after the "1".
-            Assert.StartsWith("1", SiteFixture.Get("/tool/ClearVodCache_woaizhangsan?programId=" + programId.ToUpper()));
+            Assert.Equal("1", SiteFixture.Get("/tool/ClearVodCache_woaizhangsan?programId=" + programId.ToUpper()));
             Assert.False(System.IO.File.Exists(VodSiteTests.File(programId, "all")));
             Assert.False(System.IO.File.Exists(VodSiteTests.File(programId, "800")));
             Assert.Contains("1500", SiteFixture.Get("/vod/" + programId + ".m3u8?n=3"));

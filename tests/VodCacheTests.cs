@@ -38,5 +38,18 @@ namespace Tests
             Assert.Null(vod.GetUrl(programId, 1000));
             Assert.Empty(vod.GetBitrates("o'neil"));
         }
+
+        [Fact]
+        public void EachSourcePlaylistIsReleasedOnceRead()
+        {
+            // Two connections per host are allowed; a response left open keeps one of them.
+            var programId = Guid.NewGuid().ToString();
+            for (int bitrate = 1; bitrate <= 3; bitrate++)
+            {
+                var url = Source.Add("/" + programId + "/" + bitrate + ".m3u8", "#EXTM3U\n#EXTINF:10,\nhttp://origin.test/" + bitrate + ".ts\n");
+                AddVod(ConfigurationManager.ConnectionStrings["vod"].ConnectionString, programId, bitrate, url);
+                Assert.Contains("/" + bitrate + ".ts", Hosted.Instance.VodDetails(programId, bitrate));
+            }
+        }
     }
 }

@@ -33,6 +33,7 @@ namespace Tests
             string text;
             context.Response.StatusCode = Playlists.TryGetValue(context.Request.Url.AbsolutePath, out text) ? 200 : 404;
             var body = Encoding.UTF8.GetBytes(text ?? "");
+            context.Response.ContentLength64 = body.Length;
             context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
         }

@@ -165,9 +165,10 @@ namespace EdgeServiceLib
                             request.Timeout = 5000;
                             request.ReadWriteTimeout = 5000;
 
-                            var responseResult = (HttpWebResponse)request.GetResponse();
-
-                            c = M3u8Vod.BuildM3u8Details(responseResult.GetResponseStream());
+                            using (var responseResult = (HttpWebResponse)request.GetResponse())
+                            {
+                                c = M3u8Vod.BuildM3u8Details(responseResult.GetResponseStream());
+                            }
                         }
 
                         return c;

@@ -115,7 +115,6 @@ namespace EdgeService.Controllers
                     Core.Utils.LockDictionary.GetLock(programId.Substring(0, 2)).Delete(vodFolder, programId, 8000);
 
                     Response.Write("1");
-                    Response.End();
                 }
                 catch (Exception ex)
                 {
