@@ -45,13 +45,15 @@ namespace Tests
             {
                 Directory.CreateDirectory(Path.Combine(root, folder));
             }
-            foreach (var file in new[] { "live/old.ts", "live/new.ts", "live/old.txt", "archive/2013.ts" })
+            foreach (var file in new[] { "live/old.ts", "live/new.ts", "live/old.txt", "live/lastyear.ts", "archive/2013.ts" })
             {
                 File.WriteAllText(Path.Combine(root, file), "");
             }
             File.SetLastWriteTime(Path.Combine(root, "live/old.ts"), DateTime.Now.AddDays(-3));
             File.SetLastWriteTime(Path.Combine(root, "live/old.txt"), DateTime.Now.AddDays(-3));
             File.SetLastWriteTime(Path.Combine(root, "archive/2013.ts"), new DateTime(2013, 3, 2));
+            // Listed with a time and no year, a date two days ahead is last year's.
+            File.SetLastWriteTime(Path.Combine(root, "live/lastyear.ts"), DateTime.Now.AddDays(2));
 
             using (Ftp(2122, "tests", root))
             {

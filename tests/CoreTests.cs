@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using Core.M3u8;
 using Core.Model;
 using Core.Utils;
@@ -104,6 +106,32 @@ namespace Tests
         {
             Assert.ThrowsAny<Exception>(() => Notifications.Parse("<notify><nodeid>1</nodeid><taskid>1</taskid><body><guid>a</guid></body></notify>"));
             Assert.ThrowsAny<Exception>(() => Notifications.Parse("<notify>"));
+        }
+
+        [Fact]
+        public void ACallThatCannotTakeTheLockInTimeFailsAndTouchesNoFile()
+        {
+            var rwLock = new RWLockSlim();
+            var dir = Path.Combine(Path.GetTempPath(), "lock-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var kept = Path.Combine(dir, "ab_800.m3u8");
+            File.WriteAllText(kept, "kept");
+            var held = new ManualResetEventSlim();
+            var release = new ManualResetEventSlim();
+            var holder = Task.Run(() => rwLock.Write(() => { held.Set(); release.Wait(); }));
+            held.Wait();
+
+            var ran = false;
+            Assert.Contains("TimeoutException", Assert.Throws<Exception>(() => rwLock.Read(kept, 100)).Message);
+            Assert.Throws<Exception>(() => rwLock.WriteOrRead(() => { ran = true; return "built"; }, Path.Combine(dir, "ab_1500.m3u8"), 100));
+            Assert.Throws<TimeoutException>(() => rwLock.Write(() => ran = true, 100));
+            Assert.Throws<Exception>(() => rwLock.Delete(dir, "ab", 100));
+            Assert.False(ran);
+            Assert.Equal(new[] { kept }, Directory.GetFiles(dir));
+
+            release.Set();
+            holder.Wait();
+            Assert.Equal("kept", rwLock.WriteOrRead(() => "built", kept, 100));
         }
 
         /// <summary>

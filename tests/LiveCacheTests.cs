@@ -30,7 +30,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TheLiveWindowKeepsTheNewestSegmentsUpToTheFirstGap()
+        public void TheLiveWindowKeepsTheNewestSegmentsAfterTheLastGap()
         {
             var channel = Notifications.NewChannel();
             for (var i = 0; i < 5; i++)
@@ -39,14 +39,14 @@ namespace Tests
             }
             Assert.Equal(new[] { 3, 4, 5 }, Store.GetLiveCache(channel, 800).Select(p => p.Sequence).ToArray());
 
-            // 1500 misses the second slice: its window 1, 3 is cut after 1.
+            // 1500 misses the second slice: of its window 1, 3 only 3 is kept.
             var other = Notifications.NewChannel();
             Notifications.Put(other, 800, Now - 20);
             Notifications.Put(other, 1500, Now - 20);
             Notifications.Put(other, 800, Now - 10);
             Notifications.Put(other, 800, Now);
             Notifications.Put(other, 1500, Now);
-            Assert.Equal(new[] { 1 }, Store.GetLiveCache(other, 1500).Select(p => p.Sequence).ToArray());
+            Assert.Equal(new[] { 3 }, Store.GetLiveCache(other, 1500).Select(p => p.Sequence).ToArray());
         }
 
         [Fact]

@@ -3,6 +3,8 @@ using System.IO;
 using System.Text;
 using System.Web;
 using System.Web.Hosting;
+using System.Web.Mvc;
+using System.Web.Routing;
 using Core.Model;
 
 namespace Tests
@@ -42,6 +44,38 @@ namespace Tests
         {
             HttpContext.Current = new HttpContext(new SimpleWorkerRequest("", "", TextWriter.Null));
             return EdgeServiceLib.M3u8ServiceVod.BuildM3u8Details(programId, bitrate);
+        }
+
+        /// <summary>
+        /// The log pages asked for from the given address: the status, then what they wrote.
+        /// </summary>
+        public string LogPagesFrom(string address)
+        {
+            Core.Utils.Log.Debug("entry");
+            var output = new StringWriter();
+            var context = new HttpContext(new RemoteRequest(address, output));
+            var controller = new EdgeService.Controllers.LogController();
+            controller.ControllerContext = new ControllerContext(new HttpContextWrapper(context), new RouteData(), controller);
+            controller.GetFileList();
+            controller.GetFileContent(DateTime.Now.ToString("yyyyMMdd") + ".log");
+            controller.GetWebConfig();
+            context.Response.Flush();
+            return context.Response.StatusCode + " " + output;
+        }
+
+        class RemoteRequest : SimpleWorkerRequest
+        {
+            readonly string _address;
+
+            public RemoteRequest(string address, TextWriter output) : base("", "", output)
+            {
+                _address = address;
+            }
+
+            public override string GetRemoteAddress()
+            {
+                return _address;
+            }
         }
     }
 

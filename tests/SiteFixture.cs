@@ -39,7 +39,7 @@ namespace Tests
                     Get("/015_VisualStudio/src/CodeSnippet.aspx");
                     return;
                 }
-                catch (WebException e) when (e.Response != null)
+                catch (WebException e) when (e.Response != null && ((HttpWebResponse)e.Response).StatusCode != HttpStatusCode.BadGateway)
                 {
                     return;
                 }

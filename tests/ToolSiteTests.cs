@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Core.Utils;
 using Xunit;
 
@@ -80,6 +81,11 @@ namespace Tests
             Assert.Contains("测试日志系统<br />", SiteFixture.Get("/log/file_woaizhangsan?name=" + name));
             Assert.Equal(404, SiteFixture.Request("/log/file_woaizhangsan?name=../Web.config").Item1);
             Assert.Contains("<section name=\"FtpServerConfig\"", SiteFixture.Get("/log/webconfig_woaizhangsan"));
+
+            File.AppendAllText(Path.Combine(SiteFixture.Root, "App_Data", "log", name), "<b>entry</b>" + Environment.NewLine);
+            Assert.Contains("&lt;b&gt;entry&lt;/b&gt;<br />", SiteFixture.Get("/log/file_woaizhangsan?name=" + name));
+            Assert.Equal("404 ", Hosted.Instance.LogPagesFrom("192.0.2.10"));
+            Assert.StartsWith("200 <a href=", Hosted.Instance.LogPagesFrom("127.0.0.1"));
         }
     }
 }

@@ -27,7 +27,7 @@ namespace EdgeService
             string text = "";
             string programId = new Guid(id).ToString().ToLower();
 
-            context.Response.ContentType = "text/html";
+            context.Response.ContentType = "application/x-mpegURL";
 
             if (bitrate != null)
             {

@@ -68,7 +68,7 @@ namespace EdgeService
             string text = "";
             string channelId = new Guid(id).ToString().ToLower();
 
-            context.Response.ContentType = "text/html";
+            context.Response.ContentType = "application/x-mpegURL";
             context.Response.Cache.SetExpires(DateTime.Now.AddSeconds(6));
             context.Response.Headers.Add("cache-control", "public");
 

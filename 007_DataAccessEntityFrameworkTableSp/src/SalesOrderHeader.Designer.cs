@@ -190,7 +190,7 @@ namespace DataAccess.EntityFramework.TableSplitting {
             }
             set {
                 ReportPropertyChanging("SalesOrderNumber");
-                _SalesOrderNumber = StructuralObject.SetValidValue(value, true);
+                _SalesOrderNumber = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SalesOrderNumber");
             }
         }

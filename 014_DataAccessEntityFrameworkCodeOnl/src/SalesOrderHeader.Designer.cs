@@ -208,7 +208,7 @@ namespace DataAccess.EntityFramework.CodeOnly
             set
             {
                 ReportPropertyChanging("SalesOrderNumber");
-                _SalesOrderNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SalesOrderNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SalesOrderNumber");
             }
         }

@@ -11,6 +11,11 @@ namespace EdgeService.Controllers
         [HttpGet]
         public void GetFileList()
         {
+            if (!Request.IsLocal)
+            {
+                Response.StatusCode = 404;
+                return;
+            }
             try
             {
                 List<string> fileList = Core.Utils.Log.GetFileList();
@@ -32,12 +37,12 @@ namespace EdgeService.Controllers
             try
             {
                 List<string> fileList = Core.Utils.Log.GetFileList();
-                if (name == null || !fileList.Contains(name))
+                if (name == null || !fileList.Contains(name) || !Request.IsLocal)
                 {
                     Response.StatusCode = 404;
                     return;
                 }
-                Response.Write(Core.Utils.Log.GetFileContent(name).Replace(Environment.NewLine, "<br />"));
+                Response.Write(HttpUtility.HtmlEncode(Core.Utils.Log.GetFileContent(name)).Replace(Environment.NewLine, "<br />"));
             }
             catch (Exception ex)
             {
@@ -48,6 +53,11 @@ namespace EdgeService.Controllers
         [HttpGet]
         public void GetWebConfig()
         {
+            if (!Request.IsLocal)
+            {
+                Response.StatusCode = 404;
+                return;
+            }
             try
             {
                 Response.Write(Core.Utils.Log.GetWebConfig());

@@ -152,8 +152,8 @@ namespace Core.CacheService
         /// <returns></returns>
         public List<M3u8LiveItem> GetLiveCache(string channelId, int bitrate, string formatType = "ts")
         {
-            // Returns up to LiveItemCount newest segments in ascending sequence order, cut at the
-            // first gap.
+            // Returns up to LiveItemCount newest segments in ascending sequence order, from the
+            // last gap on.
             List<M3u8LiveItem> result = new List<M3u8LiveItem>();
             var db = MongoDBUtil.GetDatabase();
 
@@ -183,19 +183,18 @@ namespace Core.CacheService
 
             //检查，存在中间断缺情况，只取下标最大值的窗口
             var position = -1;
-            // Keeps only the run from the lowest sequence up to the first gap, e.g. 7,8,10 yields
-            // 7,8.
-            for (var i = 0; i < result.Count - 1; i++)
+            // Keeps only the run after the last gap, e.g. 7,8,10 yields 10.
+            for (var i = result.Count - 1; i > 0; i--)
             {
-                if (result[i].Sequence + 1 != result[i + 1].Sequence)
+                if (result[i - 1].Sequence + 1 != result[i].Sequence)
                 {
-                    position = (i + 1);
+                    position = i;
                     break;
                 }
             }
             if (position > -1)
             {
-                result.RemoveRange(position, result.Count - position);
+                result.RemoveRange(0, position);
             }
 
             return result;

@@ -158,15 +158,19 @@ namespace Core.DeleteService
                         strDay = list[2];
                         strTime = list[3];
                     }
-                    // Entries shown with a time are given the current year; a recent December
-                    // entry read in January lands in the future and is kept.
+                    // Entries shown with a time are given the current year, or the year before
+                    // where that puts them more than a day ahead (a December entry read in January).
                     time = new DateTime(DateTime.Now.Year, month, Convert.ToInt32(strDay), Convert.ToInt32(strTime.Split(':')[0]), Convert.ToInt32(strTime.Split(':')[1]), 59);
+                    if (time > DateTime.Now.AddDays(1))
+                    {
+                        time = time.Value.AddYears(-1);
+                    }
                 }
                 else
                 {
                     // Entries shown with a year get the end of that day, so they only expire once
                     // the whole day is past the cutoff.
-                    time = new DateTime(Convert.ToInt32(list[3]), month, Convert.ToInt32(list[1]), 23, 59, 59);
+                    time = new DateTime(Convert.ToInt32(list[list.Length - 1]), month, Convert.ToInt32(list[1] != "" ? list[1] : list[2]), 23, 59, 59);
                 }
             }
             catch (Exception ex)

@@ -27,9 +27,10 @@ namespace Core.Utils
             string str = null;
             try
             {
-                // The TryEnter result is not checked, so after a timeout the read runs unlocked
-                // and the exit call throws.
-                _rwLock.TryEnterReadLock(timeOut);
+                if (!_rwLock.TryEnterReadLock(timeOut))
+                {
+                    throw new TimeoutException();
+                }
                 try
                 {
                     if (File.Exists(path))
@@ -61,8 +62,10 @@ namespace Core.Utils
             string str = "";
             try
             {
-                // If this call throws, finally still calls ExitWriteLock without holding the lock.
-                _rwLock.TryEnterWriteLock(timeOut);
+                if (!_rwLock.TryEnterWriteLock(timeOut))
+                {
+                    throw new TimeoutException();
+                }
                 if (File.Exists(path))
                 {
                     var sr = new StreamReader(path);
@@ -87,7 +90,10 @@ namespace Core.Utils
             }
             finally
             {
-                _rwLock.ExitWriteLock();
+                if (_rwLock.IsWriteLockHeld)
+                {
+                    _rwLock.ExitWriteLock();
+                }
             }
             return str;
         }
@@ -99,8 +105,10 @@ namespace Core.Utils
         /// <param name="timeOut">超时时间</param>
         public void Write(Action writeAction, int timeOut = 8000)
         {
-            // A timed-out attempt still runs writeAction, and the exit in finally then throws.
-            _rwLock.TryEnterWriteLock(timeOut);
+            if (!_rwLock.TryEnterWriteLock(timeOut))
+            {
+                throw new TimeoutException();
+            }
             try
             {
                 writeAction();
@@ -124,7 +132,10 @@ namespace Core.Utils
         {
             try
             {
-                _rwLock.TryEnterWriteLock(timeOut);
+                if (!_rwLock.TryEnterWriteLock(timeOut))
+                {
+                    throw new TimeoutException();
+                }
                 if (Directory.Exists(path))
                 {
                     var files = Directory.GetFiles(path);
@@ -144,7 +155,10 @@ namespace Core.Utils
             }
             finally
             {
-                _rwLock.ExitWriteLock();
+                if (_rwLock.IsWriteLockHeld)
+                {
+                    _rwLock.ExitWriteLock();
+                }
             }
         }
 
