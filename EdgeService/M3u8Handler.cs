@@ -16,11 +16,11 @@ namespace EdgeService
         {
             string path = context.Request.Url.ToString().ToLower();
 
-            if (path.Contains("/live/") == true)
+            if (path.Contains("/live/"))
             {
                 Live(context);
             }
-            else if (path.Contains("/vod/") == true)
+            else if (path.Contains("/vod/"))
             {
                 Vod(context);
             }
