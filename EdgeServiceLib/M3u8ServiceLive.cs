@@ -27,22 +27,6 @@ namespace EdgeServiceLib
             string bitratePolicy = BitratePolicy.Parse(uri);
             List<int> bitrates;
 
-            string statr = null;
-            if (start.HasValue)
-            {
-                statr = start.Value.ToString();
-            }
-            string end1 = null;
-            if (end.HasValue)
-            {
-                end1 = end.Value.ToString();
-            }
-            string delay1 = null;
-            if (delay.HasValue)
-            {
-                delay1 = delay.Value.ToString();
-            }
-
             try
             {
                 // The key has no host part, unlike the segment-list keys, so all hosts share one
@@ -84,8 +68,7 @@ namespace EdgeServiceLib
                     bitrates = (List<int>)index_cache;
                 }
 
-                string index_content = M3u8Live.BuildM3u8Index(bitrates, uri);
-                return index_content;
+                return M3u8Live.BuildM3u8Index(bitrates, uri);
             }
             catch (Exception e)
             {

@@ -38,7 +38,7 @@ namespace EdgeServiceLib
             // programId must have at least four characters; shorter ids throw here, before the try
             // block, so the caller gets an exception instead of a "|Response:" string.
             string dir = Path.Combine(Config.M3u8Path, "vod", domain.Replace(":", "@"), programId.Substring(0, 2), programId.Substring(2, 2));
-            string file = Path.Combine(dir, programId + "_" + bitratePolicy.ToString() + ".m3u8");
+            string file = Path.Combine(dir, programId + "_" + bitratePolicy + ".m3u8");
 
             string index_key = "vod_index_" + domain.Replace(":", "@") + "_" + programId + "_" + bitratePolicy;
 
@@ -138,10 +138,10 @@ namespace EdgeServiceLib
                     throw new ArgumentException("programId");
                 }
 
-                object index_cache = System.Web.HttpRuntime.Cache[details_key];
-                if (index_cache != null)
+                object details_cache = System.Web.HttpRuntime.Cache[details_key];
+                if (details_cache != null)
                 {
-                    return (string)index_cache;
+                    return (string)details_cache;
                 }
 
                 content = LockDictionary.GetLock(programId.Substring(0, 2)).Read(file, 8000);
