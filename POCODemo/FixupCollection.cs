@@ -12,8 +12,7 @@ namespace POCODemo {
         protected override void InsertItem(int index, T item) {
             // Duplicates are silently dropped; Contains uses default equality, so the index is
             // ignored when the item exists.
-            bool containsItem = Contains(item);
-            if (!containsItem) {
+            if (!Contains(item)) {
                 // Added item is not already in collection, so just add it.
                 base.InsertItem(index, item);
             }
