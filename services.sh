@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts PostgreSQL on loopback with the vod database (role, database and the table of
-# 011_Core/src/CacheService/VodCacheSqlServer.sql) that the "vod" connection string names.
+# Core/CacheService/VodCacheSqlServer.sql) that the "vod" connection string names.
 set -e
 cd "$(dirname "$0")"
 service postgresql start
@@ -10,5 +10,5 @@ if ! su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'backend
 fi
 if ! su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = 'backend'\"" | grep -q 1; then
     su postgres -c "createdb -O backend backend"
-    PGPASSWORD=backend psql -q -h 127.0.0.1 -U backend backend -f 011_Core/src/CacheService/VodCacheSqlServer.sql
+    PGPASSWORD=backend psql -q -h 127.0.0.1 -U backend backend -f Core/CacheService/VodCacheSqlServer.sql
 fi
