@@ -27,8 +27,7 @@ namespace Core.CacheService
             try
             {
                 List<DataCacheServerEndpoint> endpoints = new List<DataCacheServerEndpoint>(10);
-                List<ServerPoint> sps=Config.ServerPoints;
-                foreach (ServerPoint node in sps)
+                foreach (ServerPoint node in Config.ServerPoints)
                 {
                     endpoints.Add(new DataCacheServerEndpoint(node.IP, node.Port));
                 }

@@ -112,10 +112,10 @@ namespace Core.CacheService
 
             #region 累计存储
 
-            var collection2 = db.GetCollection(MongoDBUtil.GetTableName());
+            var liveCollection = db.GetCollection(MongoDBUtil.GetTableName());
             // Runs on every insert; the compound index serves the channel, bitrate and format
             // lookups sorted by timestamp.
-            collection2.EnsureIndex("channelId", "bitrate", "format", "timestamptick", "createdatetick");
+            liveCollection.EnsureIndex("channelId", "bitrate", "format", "timestamptick", "createdatetick");
 
             var doc = new BsonDocument();
             doc["channelId"] = notify.ChannelId;
@@ -132,7 +132,7 @@ namespace Core.CacheService
             doc["serverip"] = HttpContext.Current.Request.UserHostAddress;
             doc["originalData"] = notify.OriginalData;
 
-            collection2.Insert(doc);
+            liveCollection.Insert(doc);
 
             #endregion
 
@@ -179,7 +179,7 @@ namespace Core.CacheService
 
             // The window is fetched newest-first by timestamp, then reordered by sequence so the
             // gap check compares neighbours.
-            result = result.ToList().OrderBy(p => p.Sequence).ToList();
+            result = result.OrderBy(p => p.Sequence).ToList();
 
             //检查，存在中间断缺情况，只取下标最大值的窗口
             var position = -1;
@@ -226,7 +226,7 @@ namespace Core.CacheService
 
             var db = MongoDBUtil.GetDatabase();
 
-            var cursor = db.GetCollection(MongoDBUtil.GetTableName());
+            var collection = db.GetCollection(MongoDBUtil.GetTableName());
 
             var query = Query.And(
                             Query.EQ("channelId", channelId),
@@ -236,7 +236,7 @@ namespace Core.CacheService
                         );
 
 
-            var lives = cursor.Find(query).SetSortOrder(SortBy.Ascending("timestamptick"));
+            var lives = collection.Find(query).SetSortOrder(SortBy.Ascending("timestamptick"));
 
             var temp = lives.Take(Config.LiveItemCount);
 
@@ -251,7 +251,7 @@ namespace Core.CacheService
                 });
             }
 
-            return result.ToList();
+            return result;
         }
 
 
@@ -270,7 +270,7 @@ namespace Core.CacheService
             List<M3u8LiveItem> result = new List<M3u8LiveItem>();
 
             var db = MongoDBUtil.GetDatabase();
-            var cursor = db.GetCollection(MongoDBUtil.GetTableName());
+            var collection = db.GetCollection(MongoDBUtil.GetTableName());
             var query = Query.And(
                             Query.EQ("channelId", channelId),
                             Query.EQ("bitrate", bitrate),
@@ -278,7 +278,7 @@ namespace Core.CacheService
                             Query.GTE("timestamptick", startTimeTick),
                             Query.LTE("timestamptick", endTimeTick)
                         );
-            var lives = cursor.Find(query).SetSortOrder(SortBy.Ascending("timestamptick"));
+            var lives = collection.Find(query).SetSortOrder(SortBy.Ascending("timestamptick"));
 
             foreach (var n in lives)
             {
@@ -290,7 +290,7 @@ namespace Core.CacheService
                     Path = n["path"].AsString,
                 });
             }
-            return result.ToList();
+            return result;
         }
 
         #endregion
@@ -310,14 +310,14 @@ namespace Core.CacheService
             List<int> result = new List<int>();
 
             var db = MongoDBUtil.GetDatabase();
-            var cursor = db.GetCollection(MongoDBUtil.GetTableName());
+            var collection = db.GetCollection(MongoDBUtil.GetTableName());
             var query = Query.And(
                             Query.EQ("channelId", channelId),
                             Query.EQ("format", formatType),
                             Query.GTE("createdatetick", Helper.TimeToTick(DateTime.UtcNow.AddMinutes(-1)))
                         );
 
-            var lives = cursor.Find(query).SetSortOrder(SortBy.Descending("timestamptick")).SetLimit(10).SetFields("bitrate");
+            var lives = collection.Find(query).SetSortOrder(SortBy.Descending("timestamptick")).SetLimit(10).SetFields("bitrate");
 
             var bitrates =
             lives.Select(p => p["bitrate"])
@@ -347,14 +347,14 @@ namespace Core.CacheService
             // Removes every stored segment for the channel, bitrate and format; the maxIds counter
             // is left as is.
             var db = MongoDBUtil.GetDatabase();
-            var cursor = db.GetCollection(MongoDBUtil.GetTableName());
+            var collection = db.GetCollection(MongoDBUtil.GetTableName());
             var query = Query.And(
                             Query.EQ("channelId", channelId),
                             Query.EQ("bitrate", bitrate),
                             Query.EQ("format", formatType)
                         );
 
-            cursor.Remove(query);
+            collection.Remove(query);
 
             return 1;
         }
@@ -370,7 +370,7 @@ namespace Core.CacheService
         public string MonitorSegmentService(string channelId, int bitrate, string formatType = "ts")
         {
             var db = MongoDBUtil.GetDatabase();
-            var cursor = db.GetCollection("errMsgs");
+            var collection = db.GetCollection("errMsgs");
             var query = Query.And(
                             Query.EQ("channelId", channelId),
                             Query.EQ("bitrate", bitrate),
@@ -378,15 +378,13 @@ namespace Core.CacheService
                             Query.GTE("updatetimetick", Helper.TimeToTick(DateTime.UtcNow.AddMinutes(-1)))
                         );
 
-            var lives = cursor.Find(query);
+            var lives = collection.Find(query);
             if (lives.Count() == 0)
             {
                 return "";
             }
 
-            var n = lives.First()["errMsg"].AsString;
-
-            return n;
+            return lives.First()["errMsg"].AsString;
         }
 
         /// <summary>
@@ -397,7 +395,7 @@ namespace Core.CacheService
         private int PutLiveCacheErrorMessage(LiveSegmentNotify notify)
         {
             var db = MongoDBUtil.GetDatabase();
-            var cursor = db.GetCollection("errMsgs");
+            var collection = db.GetCollection("errMsgs");
 
             var query = Query.And(
                             Query.EQ("channelId", notify.ChannelId),
@@ -407,7 +405,7 @@ namespace Core.CacheService
 
             // Upsert keeps a single error document per channel, bitrate and format, overwritten by
             // each new failure.
-            cursor.FindAndModify(query, null, Update.Set("errMsg", notify.OriginalData).Set("updatetimetick", Helper.TimeToTick(DateTime.UtcNow)), false, true);
+            collection.FindAndModify(query, null, Update.Set("errMsg", notify.OriginalData).Set("updatetimetick", Helper.TimeToTick(DateTime.UtcNow)), false, true);
 
             return 1;
         }

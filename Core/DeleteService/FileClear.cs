@@ -37,7 +37,7 @@ namespace Core.DeleteService
                     List<string> folderList = GetFolderList(node.FtpUrl, node.FtpUsername, node.FtpPassword, maxDateTime.AddDays(-1));
                     foreach (string path in folderList)
                     {
-                        DeleteFloder(path, node.FtpUsername, node.FtpPassword);
+                        DeleteFolder(path, node.FtpUsername, node.FtpPassword);
                     }
                 }
             }
@@ -118,7 +118,7 @@ namespace Core.DeleteService
                     Stream stream = response.GetResponseStream();
                     using (StreamReader sr = new StreamReader(stream))
                     {
-                        string str = sr.ReadToEnd();
+                        sr.ReadToEnd();
                     }
                 }
             }
@@ -236,7 +236,7 @@ namespace Core.DeleteService
             return folderList;
         }
 
-        private static void DeleteFloder(string path, string ftpUsername, string ftpPassword)
+        private static void DeleteFolder(string path, string ftpUsername, string ftpPassword)
         {
             FtpWebRequest request = (FtpWebRequest)WebRequest.Create(path);
             request.Method = "RMD";
@@ -251,7 +251,7 @@ namespace Core.DeleteService
                     Stream stream = response.GetResponseStream();
                     using (StreamReader sr = new StreamReader(stream))
                     {
-                        string str = sr.ReadToEnd();
+                        sr.ReadToEnd();
                     }
                 }
             }

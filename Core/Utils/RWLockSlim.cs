@@ -9,7 +9,7 @@ namespace Core.Utils
     /// </summary>
     public class RWLockSlim
     {
-        private ReaderWriterLockSlim _rwLock = new ReaderWriterLockSlim();
+        private ReaderWriterLockSlim _rwLock;
 
         public RWLockSlim()
         {
