@@ -9,7 +9,7 @@ FASTCGI_PORT="${FASTCGI_PORT:-9000}"
 RUN="$ROOT/run/$PORT"
 export MONO_IOMAP=all
 
-if [ ! -f bin/Backend.dll ] || [ -n "$(find 0*/src AspDotNet EdgeService EdgeServiceLib AdoNetDataServices1510In1 DataAccess POCODemo Core stubs Backend.csproj -newer bin/Backend.dll \( -name '*.cs' -o -name '*.csproj' \) -print -quit)" ]; then
+if [ ! -f bin/Backend.dll ] || [ -n "$(find AspDotNet EdgeService EdgeServiceLib AdoNetDataServices1510In1 DataAccess POCODemo Core VisualStudio stubs Backend.csproj -newer bin/Backend.dll \( -name '*.cs' -o -name '*.csproj' \) -print -quit)" ]; then
     dotnet build Backend.csproj -nologo -v q
 fi
 

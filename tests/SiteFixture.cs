@@ -36,7 +36,7 @@ namespace Tests
             {
                 try
                 {
-                    Get("/015_VisualStudio/src/CodeSnippet.aspx");
+                    Get("/VisualStudio/CodeSnippet.aspx");
                     return;
                 }
                 catch (WebException e) when (e.Response != null && ((HttpWebResponse)e.Response).StatusCode != HttpStatusCode.BadGateway)

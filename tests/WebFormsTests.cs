@@ -8,7 +8,7 @@ namespace Tests
         [Fact]
         public void DefaultWritesTheBrowserTypeAheadOfThePage()
         {
-            var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://127.0.0.1:" + SiteFixture.Port + "/015_VisualStudio/src/Default.aspx");
+            var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://127.0.0.1:" + SiteFixture.Port + "/VisualStudio/Default.aspx");
             request.UserAgent = "curl/7.88.1";
             string page;
             using (var response = request.GetResponse())
@@ -23,7 +23,7 @@ namespace Tests
         [Fact]
         public void CodeSnippetRendersItsMarkupInTheMaster()
         {
-            var page = SiteFixture.Get("/015_VisualStudio/src/CodeSnippet.aspx");
+            var page = SiteFixture.Get("/VisualStudio/CodeSnippet.aspx");
             Assert.StartsWith("<!DOCTYPE html>", page);
             Assert.Contains("<p>CodeSnippet</p>", page);
         }
@@ -31,7 +31,7 @@ namespace Tests
         [Fact]
         public void WebConfigTransformationShowsMyKey()
         {
-            var page = SiteFixture.Get("/015_VisualStudio/src/WebConfigTransformation.aspx");
+            var page = SiteFixture.Get("/VisualStudio/WebConfigTransformation.aspx");
             Assert.StartsWith("myValue<!DOCTYPE html>", page);
         }
     }
