@@ -124,11 +124,6 @@ namespace EdgeService.Controllers
             }
         }
 
-        private void RemoveCache(string key)
-        {
-            HttpRuntime.Cache.Remove(key);
-        }
-
         private void RemoveCaches(string keyPrefix)
         {
             System.Collections.IDictionaryEnumerator enu = HttpRuntime.Cache.GetEnumerator();
